@@ -17,10 +17,10 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateThemeResources(IServiceProvider serviceProvider, ResourceDictionary resources)
         {
-            // The context carries the service provider, the accent provider as the first parent,
-            // and the resource's base URI. Deferred builders resolve parents and relative lookups
+            // The context carries the service provider, the XML namespace map as its static
+            // provider, and the resource's base URI. Deferred builders resolve parents and relative lookups
             // through this context, so it must exist before any entry is added.
-            var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { AccentSingletonProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources.axaml");
+            var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { XmlNamespaceInfoProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources.axaml");
             // Root and intermediate root both point at the target dictionary, so markup run by the
             // deferred builders treats it as the document root.
             context.RootObject = resources;
@@ -136,7 +136,7 @@ namespace CompiledAvaloniaXaml
             lightResources.AddDeferred("RadioButtonDisabledBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonDisabledBackgroundBrush));
             lightResources.AddDeferred("RadioButtonDisabledTextBrush", Deferred(ResourceBuilders.CreateLightRadioButtonDisabledTextBrush));
             lightResources.AddDeferred("RadioButtonPressedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonPressedBackgroundBrush));
-            lightResources.AddDeferred("RadioButtonPressedCheckedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonPressedCheckedBackgroundBrush));
+            lightResources.AddDeferred("RadioButtonCheckedPressedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonPressedCheckedBackgroundBrush));
             lightResources.AddDeferred("TextBoxBorderBrush", Deferred(ResourceBuilders.CreateLightTextBoxBorderBrush));
             lightResources.AddDeferred("TextBoxBottomBorderBrush", Deferred(ResourceBuilders.CreateLightTextBoxBottomBorderBrush));
             lightResources.AddDeferred("TabItemSelectedPressedBrush", Deferred(ResourceBuilders.CreateLightTabItemSelectedPressedBrush));
@@ -576,7 +576,7 @@ namespace CompiledAvaloniaXaml
             resources.Add("PopupPadding", new Thickness(3, 5, 3, 5));
             // Only the left and top edges carry the inner highlight stroke.
             resources.Add("PopupInnerBorderThickness", new Thickness(1, 1, 0, 0));
-            resources.AddDeferred("PopupBackgroundBrush", Deferred(ResourceBuilders.CreateSharedPopupBackgroundBrush));
+            resources.AddDeferred("PopupBackgroundBrush", Deferred(ResourceBuilders.CreatePopupBackgroundBrush));
             resources.AddDeferred("PopupInnerBorderHighlightBrush", Deferred(ResourceBuilders.CreateSharedPopupInnerBorderHighlightBrush));
             resources.AddDeferred("TextBoxClearButtonBackgroundBrush", Deferred(ResourceBuilders.CreateSharedTextBoxClearButtonBackgroundBrush));
             resources.AddDeferred("TextBoxSelectionHighlightBrush", Deferred(ResourceBuilders.CreateSharedTextBoxSelectionHighlightBrush));
@@ -606,7 +606,7 @@ namespace CompiledAvaloniaXaml
             resources.Add("TextBoxScrollViewerMargin", new Thickness(0, 0, -4, 0));
             resources.Add("TextBoxScrollPanelMargin", new Thickness(0));
             resources.Add("TextBoxScrollBarMargin", new Thickness(0));
-            resources.AddDeferred("TreeViewItemBackgroundSelected", Deferred(ResourceBuilders.CreateSharedTreeViewItemBackgroundSelected));
+            resources.AddDeferred("TreeViewItemBackgroundSelected", Deferred(ResourceBuilders.CreateSystemAccentColorBrush));
             resources.AddDeferred("TreeViewItemForegroundSelected", Deferred(ResourceBuilders.CreateAccentForegroundBinding));
             // The 8 chevron plus the 4 and 5 side margins come to 17, more than the 13 indent per
             // level.

@@ -10,10 +10,10 @@ namespace CompiledAvaloniaXaml
         /// second key with the same name makes Add throw instead of replacing the first.
         /// </summary>
         public static unsafe void Populate(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary resources) {
-            // The context carries AccentPalette.Singleton on its parent stack, and deferred
-            // builders reach the palette through it. The avares URI is the base for resolving
-            // relative asset paths in those builders.
-            var __xamlIlContext = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[] { AccentPalette.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources_LiquidGlass.axaml");
+            // The context serves XmlNamespaceInfoProvider.Singleton as its static provider, and
+            // deferred builders reach the XML namespace map through it. The avares URI is the base
+            // for resolving relative asset paths in those builders.
+            var __xamlIlContext = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, new object[] { XmlNamespaceInfoProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources_LiquidGlass.axaml");
             global::Avalonia.Controls.ResourceDictionary __avalonia__Controls_ResourceDictionary = resources;
             // Root and intermediate root both point at the target dictionary, so builders that ask
             // for the root object get this dictionary.
@@ -390,7 +390,7 @@ namespace CompiledAvaloniaXaml
             __xamlIlContext.PopParent();
             // A name scope is attached only when the root is a StyledElement. For any other root
             // this step does nothing.
-            if (__avalonia__Controls_ResourceDictionary is global::Avalonia.StyledElement __avalonia__Controls_ResourceDictionary_StyledElement) global::Avalonia.Controls.NameScope.SetNameScope(__avalonia__Controls_ResourceDictionary_StyledElement, __xamlIlContext.AvaloniaNameScope);
+            if ((object)__avalonia__Controls_ResourceDictionary is global::Avalonia.StyledElement __avalonia__Controls_ResourceDictionary_StyledElement) global::Avalonia.Controls.NameScope.SetNameScope(__avalonia__Controls_ResourceDictionary_StyledElement, __xamlIlContext.AvaloniaNameScope);
             // Completing the scope closes it to further registrations, so names must be registered
             // before this call.
             __xamlIlContext.AvaloniaNameScope.Complete();

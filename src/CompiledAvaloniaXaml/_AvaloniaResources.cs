@@ -1,3 +1,5 @@
+using Avalonia;
+
 namespace CompiledAvaloniaXaml
 {
     public partial class AvaloniaXamlNamespaces
@@ -480,10 +482,41 @@ namespace CompiledAvaloniaXaml
         private global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> _xmlNamespaces;
 
         /// <summary>
-        /// Shared instance for markup lookups. It is a public mutable static field, and it is not
-        /// assigned anywhere in this class.
+        /// Shared instance for markup lookups, assigned once by the static constructor. It is a
+        /// public mutable static field.
         /// </summary>
         public static global::Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlXmlNamespaceInfoProvider Singleton;
+
+        static XmlNamespaceInfoProvider()
+        {
+            Singleton = new XmlNamespaceInfoProvider();
+        }
+
+        public global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces => _xmlNamespaces;
+
+        /// <summary>
+        /// Keys are the XML namespace prefixes of the theme's markup: the empty prefix is
+        /// Avalonia's default XML namespace, "converters" the project's own converters.
+        /// </summary>
+        private XmlNamespaceInfoProvider()
+        {
+            _xmlNamespaces = new global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.IReadOnlyList<global::Avalonia.Markup.Xaml.XamlIl.Runtime.AvaloniaXamlIlXmlNamespaceInfo>>
+            {
+                [""] = new[]
+                {
+                    CreateNamespaceInfo("Avalonia", "Avalonia.Base"),
+                    CreateNamespaceInfo("Avalonia.Controls", "Avalonia.Base"),
+                    CreateNamespaceInfo("Avalonia.Controls", "Avalonia.Controls"),
+                    CreateNamespaceInfo("Avalonia.Controls.Converters", "Avalonia.Controls"),
+                    CreateNamespaceInfo("Avalonia.Controls.Converters", "Avalonia.Controls.ColorPicker"),
+                    CreateNamespaceInfo("Avalonia.Media", "Avalonia.Base"),
+                    CreateNamespaceInfo("Avalonia.Media.Imaging", "Avalonia.Base"),
+                    CreateNamespaceInfo("Avalonia.Styling", "Avalonia.Base"),
+                    CreateNamespaceInfo("Avalonia.Markup.Xaml.MarkupExtensions", "Avalonia.Markup.Xaml"),
+                },
+                ["converters"] = new[] { CreateNamespaceInfo("Daldevel.AvaloniaTheme.MacOS.Converters", "Daldevel.AvaloniaTheme.MacOS") },
+            };
+        }
 
         /// <summary>
         /// Builds one mapping entry. Both strings are stored as given, with no validation of null

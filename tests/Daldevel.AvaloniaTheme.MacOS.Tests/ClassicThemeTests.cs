@@ -1,0 +1,65 @@
+using System;
+using System.Globalization;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Data.Converters;
+using Avalonia.Headless.XUnit;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
+using Avalonia.Media;
+using Avalonia.Styling;
+using CompiledAvaloniaXaml;
+using Xunit;
+
+namespace Daldevel.AvaloniaTheme.MacOS.Tests;
+
+public class ClassicThemeTests
+{
+    private static object Find(string key, ThemeVariant variant)
+    {
+        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key);
+        return value;
+    }
+
+    [AvaloniaFact]
+    public void EveryKeyResolvesToItsValueUnderBothVariants()
+    {
+        var resources = TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
+        TestApp.AssertEveryKeyResolves(resources);
+
+        Assert.Equal(Colors.White, Find("BackgroundColor", ThemeVariant.Light));
+        Assert.Equal(Colors.Black, Find("BackgroundColor", ThemeVariant.Dark));
+        var lightMid = (ISolidColorBrush)Find("ForegroundMidBrush", ThemeVariant.Light);
+        var darkMid = (ISolidColorBrush)Find("ForegroundMidBrush", ThemeVariant.Dark);
+        Assert.Equal((Colors.Black, 0.5), (lightMid.Color, lightMid.Opacity));
+        Assert.Equal((Colors.White, 0.5), (darkMid.Color, darkMid.Opacity));
+        Assert.IsAssignableFrom<IBrush>(Find("RadioButtonCheckedPressedBackgroundBrush", ThemeVariant.Light));
+        Assert.Equal(21d, Find("ButtonMinHeight", ThemeVariant.Dark));
+        Assert.Equal(Find("SystemAccentColor", ThemeVariant.Light), ((ISolidColorBrush)Find("DataGridItemBackgroundSelected", ThemeVariant.Light)).Color);
+        var converter = (IValueConverter)Find("BottomRightCornerRadiusConverter", ThemeVariant.Light);
+        Assert.Equal(2d, converter.Convert(new CornerRadius(6, 4, 2, 0), typeof(double), null, CultureInfo.InvariantCulture));
+        var raised = (LinearGradientBrush)Find("ControlBorderRaisedBrush", ThemeVariant.Light);
+        Assert.Equal(Find("ControlBorderMidColor", ThemeVariant.Light), raised.GradientStops[0].Color);
+        Assert.Equal(Find("ControlBorderHighColor", ThemeVariant.Light), raised.GradientStops[1].Color);
+    }
+
+    [AvaloniaFact]
+    public void SharedBrushFollowsTheAppsVariant()
+    {
+        TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
+        Application.Current.RequestedThemeVariant = ThemeVariant.Light;
+        var brush = (ISolidColorBrush)Application.Current.FindResource("ForegroundHighBrush");
+        Assert.Equal(Colors.Black, brush.Color);
+
+        Application.Current.RequestedThemeVariant = ThemeVariant.Dark;
+        Assert.Equal(Colors.White, brush.Color);
+    }
+
+    [AvaloniaFact]
+    public void PopulatingOneDictionaryTwiceThrows()
+    {
+        var serviceProvider = XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null);
+        var resources = new ResourceDictionary();
+        AvaloniaXamlNamespaces.PopulateThemeResources(serviceProvider, resources);
+        Assert.Throws<ArgumentException>(() => AvaloniaXamlNamespaces.PopulateThemeResources(serviceProvider, resources));
+    }
+}
