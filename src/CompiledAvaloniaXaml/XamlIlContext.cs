@@ -32,7 +32,7 @@ namespace CompiledAvaloniaXaml
             public Context(IServiceProvider parentServiceProvider, object[] staticProviders, string baseUri)
             {
                 _parentServiceProvider = parentServiceProvider;
-                _staticProviders = staticProviders ?? Array.Empty<object>();
+                _staticProviders = staticProviders;
                 AvaloniaNameScope = parentServiceProvider?.GetService(typeof(INameScope)) as INameScope ?? new NameScope();
                 if (baseUri != null)
                     BaseUri = new Uri(baseUri);

@@ -32,7 +32,7 @@ public partial class MacOsTheme : global::Avalonia.Styling.Styles
         });
         Resources = resources;
 
-        var context = new CompiledAvaloniaXaml.XamlIlContext.Context<MacOsTheme>(serviceProvider, null, "avares://Daldevel.AvaloniaTheme.MacOS/Internal/MacOsTheme.axaml");
+        var context = new CompiledAvaloniaXaml.XamlIlContext.Context<MacOsTheme>(serviceProvider, new object[] { CompiledAvaloniaXaml.XmlNamespaceInfoProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Internal/MacOsTheme.axaml");
         context.RootObject = this;
         context.IntermediateRoot = this;
         context.PushParent(this);
