@@ -14,32 +14,26 @@ namespace Daldevel.AvaloniaTheme.MacOS.Tests;
 
 public class ClassicThemeTests
 {
-    private static object Find(string key, ThemeVariant variant)
-    {
-        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key);
-        return value;
-    }
-
     [AvaloniaFact]
     public void EveryKeyResolvesToItsValueUnderBothVariants()
     {
         var resources = TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
         TestApp.AssertEveryKeyResolves(resources);
 
-        Assert.Equal(Colors.White, Find("BackgroundColor", ThemeVariant.Light));
-        Assert.Equal(Colors.Black, Find("BackgroundColor", ThemeVariant.Dark));
-        var lightMid = (ISolidColorBrush)Find("ForegroundMidBrush", ThemeVariant.Light);
-        var darkMid = (ISolidColorBrush)Find("ForegroundMidBrush", ThemeVariant.Dark);
+        Assert.Equal(Colors.White, TestApp.Find("BackgroundColor", ThemeVariant.Light));
+        Assert.Equal(Colors.Black, TestApp.Find("BackgroundColor", ThemeVariant.Dark));
+        var lightMid = (ISolidColorBrush)TestApp.Find("ForegroundMidBrush", ThemeVariant.Light);
+        var darkMid = (ISolidColorBrush)TestApp.Find("ForegroundMidBrush", ThemeVariant.Dark);
         Assert.Equal((Colors.Black, 0.5), (lightMid.Color, lightMid.Opacity));
         Assert.Equal((Colors.White, 0.5), (darkMid.Color, darkMid.Opacity));
-        Assert.IsAssignableFrom<IBrush>(Find("RadioButtonCheckedPressedBackgroundBrush", ThemeVariant.Light));
-        Assert.Equal(21d, Find("ButtonMinHeight", ThemeVariant.Dark));
-        Assert.Equal(Find("SystemAccentColor", ThemeVariant.Light), ((ISolidColorBrush)Find("DataGridItemBackgroundSelected", ThemeVariant.Light)).Color);
-        var converter = (IValueConverter)Find("BottomRightCornerRadiusConverter", ThemeVariant.Light);
+        Assert.IsAssignableFrom<IBrush>(TestApp.Find("RadioButtonCheckedPressedBackgroundBrush", ThemeVariant.Light));
+        Assert.Equal(21d, TestApp.Find("ButtonMinHeight", ThemeVariant.Dark));
+        Assert.Equal(TestApp.Find("SystemAccentColor", ThemeVariant.Light), ((ISolidColorBrush)TestApp.Find("DataGridItemBackgroundSelected", ThemeVariant.Light)).Color);
+        var converter = (IValueConverter)TestApp.Find("BottomRightCornerRadiusConverter", ThemeVariant.Light);
         Assert.Equal(2d, converter.Convert(new CornerRadius(6, 4, 2, 0), typeof(double), null, CultureInfo.InvariantCulture));
-        var raised = (LinearGradientBrush)Find("ControlBorderRaisedBrush", ThemeVariant.Light);
-        Assert.Equal(Find("ControlBorderMidColor", ThemeVariant.Light), raised.GradientStops[0].Color);
-        Assert.Equal(Find("ControlBorderHighColor", ThemeVariant.Light), raised.GradientStops[1].Color);
+        var raised = (LinearGradientBrush)TestApp.Find("ControlBorderRaisedBrush", ThemeVariant.Light);
+        Assert.Equal(TestApp.Find("ControlBorderMidColor", ThemeVariant.Light), raised.GradientStops[0].Color);
+        Assert.Equal(TestApp.Find("ControlBorderHighColor", ThemeVariant.Light), raised.GradientStops[1].Color);
     }
 
     [AvaloniaFact]

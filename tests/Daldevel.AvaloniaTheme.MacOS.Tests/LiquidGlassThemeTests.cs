@@ -13,12 +13,6 @@ namespace Daldevel.AvaloniaTheme.MacOS.Tests;
 
 public class LiquidGlassThemeTests
 {
-    private static object Find(string key, ThemeVariant variant)
-    {
-        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key);
-        return value;
-    }
-
     [AvaloniaFact]
     public void EveryKeyResolvesOverTheClassicTheme()
     {
@@ -26,14 +20,14 @@ public class LiquidGlassThemeTests
         var resources = TestApp.Merge(AvaloniaXamlNamespaces.Populate);
         TestApp.AssertEveryKeyResolves(resources);
 
-        Assert.Equal(true, Find("IsLiquidGlassTheme", ThemeVariant.Light));
-        Assert.Equal(Find("ThicknessL12R11", ThemeVariant.Light), Find("ButtonPadding", ThemeVariant.Light));
-        var accent = (Color)Find("SystemAccentColor", ThemeVariant.Light);
-        var t48 = (ISolidColorBrush)Find("SystemAccentT48", ThemeVariant.Light);
+        Assert.Equal(true, TestApp.Find("IsLiquidGlassTheme", ThemeVariant.Light));
+        Assert.Equal(TestApp.Find("ThicknessL12R11", ThemeVariant.Light), TestApp.Find("ButtonPadding", ThemeVariant.Light));
+        var accent = (Color)TestApp.Find("SystemAccentColor", ThemeVariant.Light);
+        var t48 = (ISolidColorBrush)TestApp.Find("SystemAccentT48", ThemeVariant.Light);
         Assert.Equal((accent, 0.48), (t48.Color, t48.Opacity));
-        Assert.Equal(accent.ToHsl().L + 0.1, ((ISolidColorBrush)Find("SystemAccentH10", ThemeVariant.Light)).Color.ToHsl().L, 2);
-        Assert.NotEqual(((ISolidColorBrush)Find("AccentHighlight", ThemeVariant.Light)).Color, ((ISolidColorBrush)Find("AccentHighlight", ThemeVariant.Dark)).Color);
-        var wallpaper = Assert.IsType<ImageBrush>(Find("LiquidGlassCustomWallpaperDark", ThemeVariant.Dark));
+        Assert.Equal(accent.ToHsl().L + 0.1, ((ISolidColorBrush)TestApp.Find("SystemAccentH10", ThemeVariant.Light)).Color.ToHsl().L, 2);
+        Assert.NotEqual(((ISolidColorBrush)TestApp.Find("AccentHighlight", ThemeVariant.Light)).Color, ((ISolidColorBrush)TestApp.Find("AccentHighlight", ThemeVariant.Dark)).Color);
+        var wallpaper = Assert.IsType<ImageBrush>(TestApp.Find("LiquidGlassCustomWallpaperDark", ThemeVariant.Dark));
         Assert.IsType<Bitmap>(wallpaper.Source);
     }
 

@@ -34,6 +34,15 @@ public class TestApp : Application
     }
 
     /// <summary>
+    /// The value the key resolves to through the app under the variant.
+    /// </summary>
+    public static object Find(string key, ThemeVariant variant)
+    {
+        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key);
+        return value;
+    }
+
+    /// <summary>
     /// Every shared key and every key of the Default dictionary resolves through the app under
     /// Light and under Dark (Dark falls back to Default), every key of the Dark dictionary under
     /// Dark, to a non-null value of the type its name says.
