@@ -11,9 +11,13 @@ namespace CompiledAvaloniaXaml
     {
         private partial class ResourceBuilders
         {
-            internal static XamlIlContext.Context<object> CreateContext(IServiceProvider serviceProvider)
+            /// <summary>
+            /// The context a builder builds through: the classic file's base URI unless another
+            /// file's is given, and the XML namespace map as its static provider.
+            /// </summary>
+            internal static XamlIlContext.Context<object> CreateContext(IServiceProvider serviceProvider, string baseUri = "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources.axaml")
             {
-                return new XamlIlContext.Context<object>(serviceProvider, new object[] { XmlNamespaceInfoProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources.axaml");
+                return new XamlIlContext.Context<object>(serviceProvider, new object[] { XmlNamespaceInfoProvider.Singleton }, baseUri);
             }
 
             /// <summary>

@@ -16,7 +16,7 @@ namespace CompiledAvaloniaXaml
         {
             private static XamlIlContext.Context<object> CreateContext(IServiceProvider serviceProvider)
             {
-                return new XamlIlContext.Context<object>(serviceProvider, new object[] { XmlNamespaceInfoProvider.Singleton }, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources_LiquidGlass.axaml");
+                return ResourceBuilders.CreateContext(serviceProvider, "avares://Daldevel.AvaloniaTheme.MacOS/Accents/ThemeResources_LiquidGlass.axaml");
             }
 
             private static object CreateWallpaperBrush(string uri)

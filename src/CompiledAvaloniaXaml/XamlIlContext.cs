@@ -34,8 +34,7 @@ namespace CompiledAvaloniaXaml
                 _parentServiceProvider = parentServiceProvider;
                 _staticProviders = staticProviders;
                 AvaloniaNameScope = parentServiceProvider?.GetService(typeof(INameScope)) as INameScope ?? new NameScope();
-                if (baseUri != null)
-                    BaseUri = new Uri(baseUri);
+                BaseUri = new Uri(baseUri);
             }
 
             public Uri BaseUri { get; set; }
