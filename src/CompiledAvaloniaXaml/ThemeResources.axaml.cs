@@ -295,7 +295,7 @@ namespace CompiledAvaloniaXaml
             darkResources.AddDeferred("LayoutBorderMidBrush", Deferred(ResourceBuilders.CreateDarkLayoutBorderMidBrush));
             darkResources.AddDeferred("LayoutBorderLowBrush", Deferred(ResourceBuilders.CreateDarkLayoutBorderLowBrush));
             darkResources.AddDeferred("ControlBackgroundDisabledHighBrush", Deferred(ResourceBuilders.CreateDarkControlBackgroundDisabledHighBrush));
-            darkResources.Add("ControlBackgroundRecessedShadow", BoxShadows.Parse("inset 0 5 3 -2 #ff0000"));
+            darkResources.Add("ControlBackgroundRecessedShadow", BoxShadows.Parse("inset 0 5 3 -2 #40000000"));
             darkResources.AddDeferred("CheckBoxBoxShadow", Deferred(ResourceBuilders.CreateDarkCheckBoxBoxShadow));
             darkResources.AddDeferred("RadioButtonBoxShadow", Deferred(ResourceBuilders.CreateDarkRadioButtonBoxShadow));
             darkResources.Add("PopupShadow", BoxShadows.Parse("0 0 1 0 #66000000, 0 0 1.5 00 #4d000000, 0 7 22 0 #40000000"));
@@ -748,9 +748,7 @@ namespace CompiledAvaloniaXaml
             resources.AddDeferred("EnumToBoolConverter", Deferred(ResourceBuilders.CreateEnumToBoolConverter));
             resources.AddDeferred("ToBrushConverter", Deferred(ResourceBuilders.CreateToBrushConverter));
             resources.AddDeferred("TopLeftCornerRadiusConverter", Deferred(ResourceBuilders.CreateCornerRadiusTopLeftConverter));
-            // Registered under the BottomRight key with the converter built by
-            // CreateCornerRadiusBottomLeftConverter.
-            resources.AddDeferred("BottomRightCornerRadiusConverter", Deferred(ResourceBuilders.CreateCornerRadiusBottomLeftConverter));
+            resources.AddDeferred("BottomRightCornerRadiusConverter", Deferred(ResourceBuilders.CreateCornerRadiusBottomRightConverter));
             // These keys are built lazily like the rest, so they cost nothing until something
             // looks them up.
             resources.AddDeferred("SampleAppBackground", Deferred(ResourceBuilders.CreateSystemRegionBrush));

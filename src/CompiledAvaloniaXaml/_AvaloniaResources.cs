@@ -413,7 +413,7 @@ namespace CompiledAvaloniaXaml
                 };
             }
 
-            public static object CreateCornerRadiusBottomLeftConverter(global::System.IServiceProvider serviceProvider)
+            public static object CreateCornerRadiusBottomRightConverter(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Controls.Converters.CornerRadiusToDoubleConverter()

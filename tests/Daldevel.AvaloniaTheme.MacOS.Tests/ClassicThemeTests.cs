@@ -28,6 +28,7 @@ public class ClassicThemeTests
         Assert.Equal((Colors.White, 0.5), (darkMid.Color, darkMid.Opacity));
         Assert.IsAssignableFrom<IBrush>(TestApp.Find("RadioButtonCheckedPressedBackgroundBrush", ThemeVariant.Light));
         Assert.Equal(21d, TestApp.Find("ButtonMinHeight", ThemeVariant.Dark));
+        Assert.Equal(Color.FromArgb(0x40, 0, 0, 0), ((BoxShadows)TestApp.Find("ControlBackgroundRecessedShadow", ThemeVariant.Dark))[0].Color);
         Assert.Equal(TestApp.Find("SystemAccentColor", ThemeVariant.Light), ((ISolidColorBrush)TestApp.Find("DataGridItemBackgroundSelected", ThemeVariant.Light)).Color);
         var converter = (IValueConverter)TestApp.Find("BottomRightCornerRadiusConverter", ThemeVariant.Light);
         Assert.Equal(2d, converter.Convert(new CornerRadius(6, 4, 2, 0), typeof(double), null, CultureInfo.InvariantCulture));
