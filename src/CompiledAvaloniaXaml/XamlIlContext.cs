@@ -81,7 +81,7 @@ namespace CompiledAvaloniaXaml
         /// Applies what a markup extension returned for a brush's Color: a binding is bound, a
         /// Color is set, and UnsetValue clears the local value.
         /// </summary>
-        public static void gy(SolidColorBrush target, object value)
+        public static void XamlDynamicSetter_1(SolidColorBrush target, object value)
         {
             if (value is IBinding binding)
                 target.Bind(SolidColorBrush.ColorProperty, binding);

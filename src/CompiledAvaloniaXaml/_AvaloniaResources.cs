@@ -52,7 +52,7 @@ namespace CompiledAvaloniaXaml
                     context.ProvideTargetProperty = null;
                     // The resolved value is applied through a shared setter helper instead of a
                     // typed assignment, because ProvideValue returns object.
-                    global::CompiledAvaloniaXaml.XamlDynamicSetters.gy(
+                    global::CompiledAvaloniaXaml.XamlDynamicSetters.XamlDynamicSetter_1(
                         brush,
                         color
                     );
