@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml
             public static object CreateLightRadioButtonDisabledBackgroundBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "ControlBackgroundHighColor", 0.4);
             public static object CreateLightRadioButtonDisabledTextBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "ForegroundColor", 0.4);
             public static object CreateLightRadioButtonPressedBackgroundBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "ControlBackgroundHighColor", 0.8);
-            public static object CreateLightRadioButtonPressedCheckedBackgroundBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "SystemAccentColor", 0.8);
+            public static object CreateLightRadioButtonCheckedPressedBackgroundBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "SystemAccentColor", 0.8);
             public static object CreateLightTextBoxBorderBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "ControlBorderMidColor");
             public static object CreateLightTextBoxBottomBorderBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "ControlBorderHighColor");
             public static object CreateLightTabItemSelectedPressedBrush(IServiceProvider serviceProvider) => CreateDynamicBrush(CreateContext(serviceProvider), "SystemAccentColor", 0.8);

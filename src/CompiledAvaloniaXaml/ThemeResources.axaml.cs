@@ -136,7 +136,7 @@ namespace CompiledAvaloniaXaml
             lightResources.AddDeferred("RadioButtonDisabledBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonDisabledBackgroundBrush));
             lightResources.AddDeferred("RadioButtonDisabledTextBrush", Deferred(ResourceBuilders.CreateLightRadioButtonDisabledTextBrush));
             lightResources.AddDeferred("RadioButtonPressedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonPressedBackgroundBrush));
-            lightResources.AddDeferred("RadioButtonCheckedPressedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonPressedCheckedBackgroundBrush));
+            lightResources.AddDeferred("RadioButtonCheckedPressedBackgroundBrush", Deferred(ResourceBuilders.CreateLightRadioButtonCheckedPressedBackgroundBrush));
             lightResources.AddDeferred("TextBoxBorderBrush", Deferred(ResourceBuilders.CreateLightTextBoxBorderBrush));
             lightResources.AddDeferred("TextBoxBottomBorderBrush", Deferred(ResourceBuilders.CreateLightTextBoxBottomBorderBrush));
             lightResources.AddDeferred("TabItemSelectedPressedBrush", Deferred(ResourceBuilders.CreateLightTabItemSelectedPressedBrush));
