@@ -607,7 +607,7 @@ namespace CompiledAvaloniaXaml
             resources.Add("TextBoxScrollPanelMargin", new Thickness(0));
             resources.Add("TextBoxScrollBarMargin", new Thickness(0));
             resources.AddDeferred("TreeViewItemBackgroundSelected", Deferred(ResourceBuilders.CreateSystemAccentColorBrush));
-            resources.AddDeferred("TreeViewItemForegroundSelected", Deferred(ResourceBuilders.CreateAccentForegroundBinding));
+            resources.AddDeferred("TreeViewItemForegroundSelected", Deferred(ResourceBuilders.CreateTreeViewItemForegroundSelectedBrush));
             // The 8 chevron plus the 4 and 5 side margins come to 17, more than the 13 indent per
             // level.
             resources.Add("TreeViewItemChevronSize", 8d);
@@ -674,7 +674,7 @@ namespace CompiledAvaloniaXaml
             // The thumb never shrinks below 10 along the scroll axis, however long the content.
             resources.Add("ScrollBarMinLength", 10d);
             resources.AddDeferred("ScrollBarTrackBrush", Deferred(ResourceBuilders.CreateScrollBarTrackBrush));
-            resources.AddDeferred("ScrollBarTrackSeparatorBrush", Deferred(ResourceBuilders.CreateScrollBarTrackFillBrush));
+            resources.AddDeferred("ScrollBarTrackSeparatorBrush", Deferred(ResourceBuilders.CreateScrollBarTrackSeparatorBrush));
             resources.AddDeferred("ScrollBarTrackBorderBrush", Deferred(ResourceBuilders.CreateScrollBarTrackBorderBrush));
             resources.Add("ScrollBarMargin", new Thickness(0));
             resources.Add("ScrollBarTrackBorderThickness", new Thickness(1));
@@ -741,8 +741,8 @@ namespace CompiledAvaloniaXaml
             resources.AddDeferred("ColorControlLightSelectorBrush", Deferred(ResourceBuilders.CreateOpaqueWhiteBrush));
             resources.AddDeferred("ColorControlDarkSelectorBrush", Deferred(ResourceBuilders.CreateTranslucentBlackBrush));
             resources.AddDeferred("ColorViewContentBackgroundBrush", Deferred(ResourceBuilders.CreateTransparentWhiteBrush));
-            resources.AddDeferred("ColorViewContentBorderBrush", Deferred(ResourceBuilders.CreateTransparentWhiteOverlayBrush));
-            resources.AddDeferred("ColorViewTabBorderBrush", Deferred(ResourceBuilders.CreateTransparentWhiteHighlightBrush));
+            resources.AddDeferred("ColorViewContentBorderBrush", Deferred(ResourceBuilders.CreateColorViewContentBorderBrush));
+            resources.AddDeferred("ColorViewTabBorderBrush", Deferred(ResourceBuilders.CreateColorViewTabBorderBrush));
             // Converters are built lazily like the brushes, so one instance serves every style
             // lookup of its key.
             resources.AddDeferred("EnumToBoolConverter", Deferred(ResourceBuilders.CreateEnumToBoolConverter));

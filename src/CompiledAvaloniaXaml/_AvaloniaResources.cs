@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
             /// Brush whose Color follows the "AccentForegroundColor" resource through a dynamic
             /// binding, so it updates when the theme's resources change.
             /// </summary>
-            public static object CreateAccentForegroundBinding(global::System.IServiceProvider serviceProvider)
+            public static object CreateTreeViewItemForegroundSelectedBrush(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var brush = new global::Avalonia.Media.SolidColorBrush();
@@ -62,7 +62,7 @@ namespace CompiledAvaloniaXaml
             }
 
             /// <summary>
-            /// Same construction as CreateAccentForegroundBinding, bound to the same
+            /// Same construction as CreateTreeViewItemForegroundSelectedBrush, bound to the same
             /// "AccentForegroundColor" key. Each call still returns a separate brush instance.
             /// </summary>
             public static object CreateAccentForegroundColorBrush(global::System.IServiceProvider serviceProvider)
@@ -189,7 +189,7 @@ namespace CompiledAvaloniaXaml
             /// Uses the same "ScrollBarTrackColor" key as CreateScrollBarTrackBrush but returns its
             /// own instance, so changing one brush's properties does not affect the other.
             /// </summary>
-            public static object CreateScrollBarTrackFillBrush(global::System.IServiceProvider serviceProvider)
+            public static object CreateScrollBarTrackSeparatorBrush(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 var brush = new global::Avalonia.Media.SolidColorBrush();
@@ -369,7 +369,7 @@ namespace CompiledAvaloniaXaml
                 };
             }
 
-            public static object CreateTransparentWhiteOverlayBrush(global::System.IServiceProvider serviceProvider)
+            public static object CreateColorViewContentBorderBrush(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
@@ -378,7 +378,7 @@ namespace CompiledAvaloniaXaml
                 };
             }
 
-            public static object CreateTransparentWhiteHighlightBrush(global::System.IServiceProvider serviceProvider)
+            public static object CreateColorViewTabBorderBrush(global::System.IServiceProvider serviceProvider)
             {
                 var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
