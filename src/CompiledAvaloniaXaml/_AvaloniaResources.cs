@@ -24,7 +24,7 @@ namespace CompiledAvaloniaXaml
                 // not leak into later calls on the same context.
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"AccentForegroundColor"
+                    "AccentForegroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 // Binding rather than assigning keeps the colour live. A missing key leaves the
@@ -47,7 +47,7 @@ namespace CompiledAvaloniaXaml
                 {
                     context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                     var color = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension(
-                        (object)"SystemAccentColor"
+                        "SystemAccentColor"
                     ).ProvideValue(context);
                     context.ProvideTargetProperty = null;
                     // The resolved value is applied through a shared setter helper instead of a
@@ -72,7 +72,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"AccentForegroundColor"
+                    "AccentForegroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -91,11 +91,11 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"AccentForegroundColor"
+                    "AccentForegroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
-                brush.Opacity = (global::System.Double)(0.8);
+                brush.Opacity = 0.8;
                 context.PopParent();
                 return brush;
             }
@@ -107,7 +107,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"PopupBackgroundColor"
+                    "PopupBackgroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -123,7 +123,7 @@ namespace CompiledAvaloniaXaml
             {
                 var context = CreateContext(serviceProvider);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension();
-                extension.ResourceKey = (global::System.Object)(object)"LayoutBackgroundMidBrush";
+                extension.ResourceKey = "LayoutBackgroundMidBrush";
                 return extension.ProvideValue(context);
             }
 
@@ -131,7 +131,7 @@ namespace CompiledAvaloniaXaml
             {
                 var context = CreateContext(serviceProvider);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension();
-                extension.ResourceKey = (global::System.Object)(object)"ControlBackgroundAccentMidBrush";
+                extension.ResourceKey = "ControlBackgroundAccentMidBrush";
                 return extension.ProvideValue(context);
             }
 
@@ -146,11 +146,11 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"ForegroundColor"
+                    "ForegroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
-                brush.Opacity = (global::System.Double)(0.2);
+                brush.Opacity = 0.2;
                 context.PopParent();
                 return brush;
             }
@@ -162,7 +162,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"SvgIconDisabledColor"
+                    "SvgIconDisabledColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -177,7 +177,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"ScrollBarTrackColor"
+                    "ScrollBarTrackColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"ScrollBarTrackColor"
+                    "ScrollBarTrackColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -211,7 +211,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"ScrollBarTrackBorderColor"
+                    "ScrollBarTrackBorderColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -227,7 +227,7 @@ namespace CompiledAvaloniaXaml
             {
                 var context = CreateContext(serviceProvider);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension();
-                extension.ResourceKey = (global::System.Object)(object)"ControlCornerRadius";
+                extension.ResourceKey = "ControlCornerRadius";
                 return extension.ProvideValue(context);
             }
 
@@ -238,7 +238,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"ButtonSpinnerButtonPressedColor"
+                    "ButtonSpinnerButtonPressedColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -253,7 +253,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"CalendarIconColor"
+                    "CalendarIconColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -268,7 +268,7 @@ namespace CompiledAvaloniaXaml
                 context.PushParent(brush);
                 context.ProvideTargetProperty = global::Avalonia.Media.SolidColorBrush.ColorProperty;
                 var binding = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension(
-                    (object)"CalendarSelectedBackgroundColor"
+                    "CalendarSelectedBackgroundColor"
                 ).ProvideValue(context);
                 context.ProvideTargetProperty = null;
                 brush.Bind(global::Avalonia.Media.SolidColorBrush.ColorProperty, binding, null);
@@ -283,7 +283,6 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object CreateCheckerboardVisualBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 var brush = new global::Avalonia.Media.VisualBrush();
                 brush.TileMode = global::Avalonia.Media.TileMode.Tile;
                 // Uniform stretch maps the 2x2 drawing onto the 8x8 image, so one drawing unit
@@ -291,12 +290,12 @@ namespace CompiledAvaloniaXaml
                 brush.Stretch = global::Avalonia.Media.Stretch.Uniform;
                 brush.DestinationRect = global::Avalonia.RelativeRect.Parse("0,0,8,8");
                 var image = new global::Avalonia.Controls.Image();
-                ((global::System.ComponentModel.ISupportInitialize)image).BeginInit();
+                image.BeginInit();
                 // The Image is attached while still inside BeginInit. Its size and Source are set
                 // before EndInit, so it is finished initialising when the brush first renders it.
-                brush.Visual = (global::Avalonia.Visual)image;
-                image.Width = (global::System.Double)(8D);
-                image.Height = (global::System.Double)(8D);
+                brush.Visual = image;
+                image.Width = 8;
+                image.Height = 8;
                 image.Source =
                     new global::Avalonia.Media.DrawingImage()
                     {
@@ -332,7 +331,7 @@ namespace CompiledAvaloniaXaml
                             }
                         }
                     };
-                ((global::System.ComponentModel.ISupportInitialize)image).EndInit();
+                image.EndInit();
                 return brush;
             }
 
@@ -341,7 +340,6 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object CreateOpaqueWhiteBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFFFFFFFF)
@@ -350,7 +348,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateTranslucentBlackBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     // Alpha 0xE4 is 228 of 255, about 89% opaque black.
@@ -360,7 +357,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateTransparentWhiteBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 // 0xFFFFFF read as ARGB has alpha 0, so this and the next two brushes are fully
                 // transparent. They paint nothing but still count as a non-null brush.
                 return new global::Avalonia.Media.SolidColorBrush()
@@ -371,7 +367,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateColorViewContentBorderBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFFFFFF)
@@ -380,7 +375,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateColorViewTabBorderBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFFFFFF)
@@ -392,19 +386,16 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object CreateEnumToBoolConverter(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Controls.Converters.EnumToBoolConverter();
             }
 
             public static object CreateToBrushConverter(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Controls.Converters.ToBrushConverter();
             }
 
             public static object CreateCornerRadiusTopLeftConverter(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 // Converts a CornerRadius to the single double for the configured corner. For
                 // example, CornerRadius(6,4,2,0) yields 6 for TopLeft.
                 return new global::Avalonia.Controls.Converters.CornerRadiusToDoubleConverter()
@@ -415,7 +406,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateCornerRadiusBottomRightConverter(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Controls.Converters.CornerRadiusToDoubleConverter()
                 {
                     Corner = global::Avalonia.Controls.Converters.Corners.BottomRight
@@ -426,7 +416,7 @@ namespace CompiledAvaloniaXaml
             {
                 var context = CreateContext(serviceProvider);
                 var extension = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension();
-                extension.ResourceKey = (global::System.Object)(object)"SystemRegionBrush";
+                extension.ResourceKey = "SystemRegionBrush";
                 return extension.ProvideValue(context);
             }
 
@@ -435,18 +425,16 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object CreateFadedGreenBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 var brush = new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFF008000)
                 };
-                brush.Opacity = (global::System.Double)(0.84);
+                brush.Opacity = 0.84;
                 return brush;
             }
 
             public static object CreateRedBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFFFF0000)
@@ -455,7 +443,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateBlueBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFF0000FF)
@@ -464,7 +451,6 @@ namespace CompiledAvaloniaXaml
 
             public static object CreateYellowBrush(global::System.IServiceProvider serviceProvider)
             {
-                var context = CreateContext(serviceProvider);
                 return new global::Avalonia.Media.SolidColorBrush()
                 {
                     Color = global::Avalonia.Media.Color.FromUInt32(0xFFFFFF00)
