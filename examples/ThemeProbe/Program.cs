@@ -28,7 +28,7 @@ app.RequestedThemeVariant = variant;
 if (liquidGlass)
 {
     var resources = new ResourceDictionary();
-    AvaloniaXamlNamespaces.Populate(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null), resources);
+    AvaloniaResources.Populate(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null), resources);
     app.Resources.MergedDictionaries.Add(resources);
 }
 foreach (var key in words.Skip(1))

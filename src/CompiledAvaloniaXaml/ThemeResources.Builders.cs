@@ -7,7 +7,7 @@ using Avalonia.Media;
 
 namespace CompiledAvaloniaXaml
 {
-    public partial class AvaloniaXamlNamespaces
+    public partial class AvaloniaResources
     {
         private partial class ResourceBuilders
         {

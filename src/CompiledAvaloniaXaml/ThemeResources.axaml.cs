@@ -8,7 +8,7 @@ using Avalonia.Styling;
 
 namespace CompiledAvaloniaXaml
 {
-    public partial class AvaloniaXamlNamespaces
+    public partial class AvaloniaResources
     {
         /// <summary>
         /// Fills the given dictionary with the theme: one dictionary for the Default variant, one

@@ -6,7 +6,7 @@ using Daldevel.AvaloniaTheme.MacOS.Converters;
 
 namespace CompiledAvaloniaXaml
 {
-    public partial class AvaloniaXamlNamespaces
+    public partial class AvaloniaResources
     {
         /// <summary>
         /// The builders of the Liquid Glass entries. They build through a context whose base URI

@@ -1,7 +1,7 @@
 namespace CompiledAvaloniaXaml
 {
     
-    public partial class AvaloniaXamlNamespaces {
+    public partial class AvaloniaResources {
         
         #pragma warning disable CA1822
         /// <summary>

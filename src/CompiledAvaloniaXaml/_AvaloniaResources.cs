@@ -2,7 +2,7 @@ using Avalonia;
 
 namespace CompiledAvaloniaXaml
 {
-    public partial class AvaloniaXamlNamespaces
+    public partial class AvaloniaResources
     {
         private partial class ResourceBuilders
         {

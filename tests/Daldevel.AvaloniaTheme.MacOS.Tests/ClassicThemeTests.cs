@@ -17,7 +17,7 @@ public class ClassicThemeTests
     [AvaloniaFact]
     public void EveryKeyResolvesToItsValueUnderBothVariants()
     {
-        var resources = TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
+        var resources = TestApp.Merge(AvaloniaResources.PopulateThemeResources);
         TestApp.AssertEveryKeyResolves(resources);
 
         Assert.Equal(Colors.White, TestApp.Find("BackgroundColor", ThemeVariant.Light));
@@ -40,7 +40,7 @@ public class ClassicThemeTests
     [AvaloniaFact]
     public void SharedBrushFollowsTheAppsVariant()
     {
-        TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
+        TestApp.Merge(AvaloniaResources.PopulateThemeResources);
         Application.Current.RequestedThemeVariant = ThemeVariant.Light;
         var brush = (ISolidColorBrush)Application.Current.FindResource("ForegroundHighBrush");
         Assert.Equal(Colors.Black, brush.Color);
@@ -54,7 +54,7 @@ public class ClassicThemeTests
     {
         var serviceProvider = XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null);
         var resources = new ResourceDictionary();
-        AvaloniaXamlNamespaces.PopulateThemeResources(serviceProvider, resources);
-        Assert.Throws<ArgumentException>(() => AvaloniaXamlNamespaces.PopulateThemeResources(serviceProvider, resources));
+        AvaloniaResources.PopulateThemeResources(serviceProvider, resources);
+        Assert.Throws<ArgumentException>(() => AvaloniaResources.PopulateThemeResources(serviceProvider, resources));
     }
 }

@@ -16,8 +16,8 @@ public class LiquidGlassThemeTests
     [AvaloniaFact]
     public void EveryKeyResolvesOverTheClassicTheme()
     {
-        TestApp.Merge(AvaloniaXamlNamespaces.PopulateThemeResources);
-        var resources = TestApp.Merge(AvaloniaXamlNamespaces.Populate);
+        TestApp.Merge(AvaloniaResources.PopulateThemeResources);
+        var resources = TestApp.Merge(AvaloniaResources.Populate);
         TestApp.AssertEveryKeyResolves(resources);
 
         Assert.Equal(true, TestApp.Find("IsLiquidGlassTheme", ThemeVariant.Light));

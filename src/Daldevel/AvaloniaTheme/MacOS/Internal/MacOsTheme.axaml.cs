@@ -20,7 +20,7 @@ public partial class MacOsTheme : global::Avalonia.Styling.Styles
     {
         var serviceProvider = XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null);
         var resources = new ResourceDictionary();
-        CompiledAvaloniaXaml.AvaloniaXamlNamespaces.PopulateThemeResources(serviceProvider, resources);
+        CompiledAvaloniaXaml.AvaloniaResources.PopulateThemeResources(serviceProvider, resources);
         resources.Add("AdornerLayerBorder", new ControlTheme(typeof(Border))
         {
             Setters =
