@@ -38,7 +38,7 @@ public class TestApp : Application
     /// </summary>
     public static object Find(string key, ThemeVariant variant)
     {
-        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key);
+        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key + " under " + variant);
         return value;
     }
 
@@ -60,7 +60,7 @@ public class TestApp : Application
 
     private static void AssertResolves(string key, ThemeVariant variant)
     {
-        Assert.True(Application.Current.TryGetResource(key, variant, out var value), key + " under " + variant);
+        var value = Find(key, variant);
         Assert.True(value != null, key + " is null under " + variant);
         var expected = ExpectedType(key);
         Assert.True(expected.IsInstanceOfType(value), $"{key} under {variant} is {value.GetType()}, not {expected}");
